@@ -27,8 +27,6 @@ namespace webtempconverter
 
 		protected override void OnInit(EventArgs e)
 		{
-			// Handlers must be attached before base.OnInit so that TextChanged and Click events
-			// raised on postback reach them.
 			InitializeComponent();
 			base.OnInit(e);
 		}
